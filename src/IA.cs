@@ -48,7 +48,7 @@ namespace Microsoft.Office.Interop.Access {
     /// </summary>
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [GuidAttribute("DB8A1B08-5AD8-11D4-9966-008029BD49E9")]
+    [GuidAttribute("D7281A87-4B30-41C5-AB7B-FABF9A35442A")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface _ReportEvents {
         /// <summary>
@@ -151,6 +151,56 @@ namespace Microsoft.Office.Interop.Access {
     [ComSourceInterfacesAttribute("Microsoft.Office.Interop.Access._ReportEvents\u0000")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class Report : object, _Report {
+        
+        public event _ReportEvents_OpenEventHandler Open;
+        
+        public event _ReportEvents_CloseEventHandler Close;
+        
+        public event _ReportEvents_ActivateEventHandler Activate;
+        
+        public event _ReportEvents_DeactivateEventHandler Deactivate;
+        
+        public event _ReportEvents_ErrorEventHandler Error;
+        
+        public event _ReportEvents_NoDataEventHandler NoData;
+        
+        public event _ReportEvents_PageEventHandler Page;
+        
+        public event _ReportEvents_CurrentEventHandler Current;
+        
+        public event _ReportEvents_LoadEventHandler Load;
+        
+        public event _ReportEvents_ResizeEventHandler Resize;
+        
+        public event _ReportEvents_UnloadEventHandler Unload;
+        
+        public event _ReportEvents_GotFocusEventHandler GotFocus;
+        
+        public event _ReportEvents_LostFocusEventHandler LostFocus;
+        
+        public event _ReportEvents_ClickEventHandler Click;
+        
+        public event _ReportEvents_DblClickEventHandler DblClick;
+        
+        public event _ReportEvents_MouseDownEventHandler MouseDown;
+        
+        public event _ReportEvents_MouseMoveEventHandler MouseMove;
+        
+        public event _ReportEvents_MouseUpEventHandler MouseUp;
+        
+        public event _ReportEvents_KeyDownEventHandler KeyDown;
+        
+        public event _ReportEvents_KeyPressEventHandler KeyPress;
+        
+        public event _ReportEvents_KeyUpEventHandler KeyUp;
+        
+        public event _ReportEvents_TimerEventHandler Timer;
+        
+        public event _ReportEvents_FilterEventHandler Filter;
+        
+        public event _ReportEvents_ApplyFilterEventHandler ApplyFilter;
+        
+        public event _ReportEvents_MouseWheelEventHandler MouseWheel;
     }
     
     /// <summary>
@@ -164,6 +214,56 @@ namespace Microsoft.Office.Interop.Access {
     [ComEventInterfaceAttribute(typeof(_ReportEvents), typeof(_ReportEvents_EventProvider))]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface _Report_Event {
+        
+        event _ReportEvents_OpenEventHandler Open;
+        
+        event _ReportEvents_CloseEventHandler Close;
+        
+        event _ReportEvents_ActivateEventHandler Activate;
+        
+        event _ReportEvents_DeactivateEventHandler Deactivate;
+        
+        event _ReportEvents_ErrorEventHandler Error;
+        
+        event _ReportEvents_NoDataEventHandler NoData;
+        
+        event _ReportEvents_PageEventHandler Page;
+        
+        event _ReportEvents_CurrentEventHandler Current;
+        
+        event _ReportEvents_LoadEventHandler Load;
+        
+        event _ReportEvents_ResizeEventHandler Resize;
+        
+        event _ReportEvents_UnloadEventHandler Unload;
+        
+        event _ReportEvents_GotFocusEventHandler GotFocus;
+        
+        event _ReportEvents_LostFocusEventHandler LostFocus;
+        
+        event _ReportEvents_ClickEventHandler Click;
+        
+        event _ReportEvents_DblClickEventHandler DblClick;
+        
+        event _ReportEvents_MouseDownEventHandler MouseDown;
+        
+        event _ReportEvents_MouseMoveEventHandler MouseMove;
+        
+        event _ReportEvents_MouseUpEventHandler MouseUp;
+        
+        event _ReportEvents_KeyDownEventHandler KeyDown;
+        
+        event _ReportEvents_KeyPressEventHandler KeyPress;
+        
+        event _ReportEvents_KeyUpEventHandler KeyUp;
+        
+        event _ReportEvents_TimerEventHandler Timer;
+        
+        event _ReportEvents_FilterEventHandler Filter;
+        
+        event _ReportEvents_ApplyFilterEventHandler ApplyFilter;
+        
+        event _ReportEvents_MouseWheelEventHandler MouseWheel;
     }
     
     /// <summary>

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Access {
     /// field and leaves the others null. m_dwCookie is the value returned by Advise for this
     /// instance and is the only way to Unadvise it.
     /// </summary>
-    internal sealed class _ReportEvents_SinkHelper {
+    internal sealed class _ReportEvents_SinkHelper : _ReportEvents {
         
         /// <summary>
         /// Set only after Advise succeeds. It is passed back unchanged to Unadvise when the handler
@@ -67,6 +67,156 @@ namespace Microsoft.Office.Interop.Access {
         public _ReportEvents_ApplyFilterEventHandler m_ApplyFilterDelegate;
         
         public _ReportEvents_MouseWheelEventHandler m_MouseWheelDelegate;
+        
+        public void Open(ref System.SByte Cancel) {
+            if ((m_OpenDelegate != null)) {
+                m_OpenDelegate(Cancel);
+            }
+        }
+        
+        public void Close() {
+            if ((m_CloseDelegate != null)) {
+                m_CloseDelegate();
+            }
+        }
+        
+        public void Activate() {
+            if ((m_ActivateDelegate != null)) {
+                m_ActivateDelegate();
+            }
+        }
+        
+        public void Deactivate() {
+            if ((m_DeactivateDelegate != null)) {
+                m_DeactivateDelegate();
+            }
+        }
+        
+        public void Error(System.Int16 DataErr, ref System.SByte Response) {
+            if ((m_ErrorDelegate != null)) {
+                m_ErrorDelegate(DataErr, Response);
+            }
+        }
+        
+        public void NoData(ref System.SByte Cancel) {
+            if ((m_NoDataDelegate != null)) {
+                m_NoDataDelegate(Cancel);
+            }
+        }
+        
+        public void Page() {
+            if ((m_PageDelegate != null)) {
+                m_PageDelegate();
+            }
+        }
+        
+        public void Current() {
+            if ((m_CurrentDelegate != null)) {
+                m_CurrentDelegate();
+            }
+        }
+        
+        public void _OnLoad() {
+            if ((m_LoadDelegate != null)) {
+                m_LoadDelegate();
+            }
+        }
+        
+        public void Resize() {
+            if ((m_ResizeDelegate != null)) {
+                m_ResizeDelegate();
+            }
+        }
+        
+        public void Unload(ref System.SByte Cancel) {
+            if ((m_UnloadDelegate != null)) {
+                m_UnloadDelegate(Cancel);
+            }
+        }
+        
+        public void GotFocus() {
+            if ((m_GotFocusDelegate != null)) {
+                m_GotFocusDelegate();
+            }
+        }
+        
+        public void LostFocus() {
+            if ((m_LostFocusDelegate != null)) {
+                m_LostFocusDelegate();
+            }
+        }
+        
+        public void Click() {
+            if ((m_ClickDelegate != null)) {
+                m_ClickDelegate();
+            }
+        }
+        
+        public void DblClick(ref System.SByte Cancel) {
+            if ((m_DblClickDelegate != null)) {
+                m_DblClickDelegate(Cancel);
+            }
+        }
+        
+        public void MouseDown(System.Int16 Button, System.Int16 Shift, int x, int y) {
+            if ((m_MouseDownDelegate != null)) {
+                m_MouseDownDelegate(Button, Shift, x, y);
+            }
+        }
+        
+        public void MouseMove(System.Int16 Button, System.Int16 Shift, int x, int y) {
+            if ((m_MouseMoveDelegate != null)) {
+                m_MouseMoveDelegate(Button, Shift, x, y);
+            }
+        }
+        
+        public void MouseUp(System.Int16 Button, System.Int16 Shift, int x, int y) {
+            if ((m_MouseUpDelegate != null)) {
+                m_MouseUpDelegate(Button, Shift, x, y);
+            }
+        }
+        
+        public void KeyDown(ref System.SByte KeyCode, System.Int16 Shift) {
+            if ((m_KeyDownDelegate != null)) {
+                m_KeyDownDelegate(KeyCode, Shift);
+            }
+        }
+        
+        public void KeyPress(ref System.SByte KeyAscii) {
+            if ((m_KeyPressDelegate != null)) {
+                m_KeyPressDelegate(KeyAscii);
+            }
+        }
+        
+        public void KeyUp(ref System.SByte KeyCode, System.Int16 Shift) {
+            if ((m_KeyUpDelegate != null)) {
+                m_KeyUpDelegate(KeyCode, Shift);
+            }
+        }
+        
+        public void Timer() {
+            if ((m_TimerDelegate != null)) {
+                m_TimerDelegate();
+            }
+        }
+        
+        public void Filter(ref System.SByte Cancel, ref int FilterType) {
+            if ((m_FilterDelegate != null)) {
+                m_FilterDelegate(Cancel, FilterType);
+            }
+        }
+        
+        public void ApplyFilter(ref System.SByte Cancel, ref int ApplyType) {
+            if ((m_ApplyFilterDelegate != null)) {
+                m_ApplyFilterDelegate(Cancel, ApplyType);
+            }
+        }
+        
+        public void MouseWheel(System.Int16 Page, System.Int16 Count) {
+            if ((m_MouseWheelDelegate != null)) {
+                m_MouseWheelDelegate(Page, Count);
+            }
+        }
     }
     
     internal sealed partial class _ReportEvents_EventProvider : System.IDisposable {

@@ -544,7 +544,7 @@ namespace Microsoft.Office.Interop.Access {
 
 	[ClassInterface(ClassInterfaceType.None), 
 	TypeLibType(TypeLibTypeFlags.FHidden)]
-	public sealed partial class _FormEvents_SinkHelper : Microsoft.Office.Interop.Access._FormEvents
+	public sealed partial class _FormEventsOld_SinkHelper : Microsoft.Office.Interop.Access._FormEventsOld
 	{
 		/// <summary>
 		/// Each event method forwards the COM call to its stored delegate, if there is one. When
@@ -876,7 +876,7 @@ namespace Microsoft.Office.Interop.Access {
 		/// A new helper has every slot null and a zero cookie. The event provider assigns the
 		/// cookie after Advise and fills exactly one delegate slot.
 		/// </summary>
-		internal _FormEvents_SinkHelper()
+		internal _FormEventsOld_SinkHelper()
 		{
 			//	Initially there are no delegates
 			//	registered. The hookups will be done when the user
