@@ -11,9 +11,9 @@ static T Provider<T>(object source) =>
 var report = new EventSource(typeof(_ReportEvents), typeof(_ReportEventsOld));
 var reportEvents = Provider<_Report_Event>(report);
 var oldReportEvents = Provider<_ReportEventsOld_Event>(report);
-reportEvents.Open += Cancel => Console.WriteLine($"report Open: Cancel={Cancel}");
+reportEvents.Open += (ref sbyte Cancel) => Console.WriteLine($"report Open: Cancel={Cancel}");
 reportEvents.Load += () => Console.WriteLine("report Load");
-oldReportEvents.Error += (DataErr, Response) => Console.WriteLine($"report Error (old-style): DataErr={DataErr} Response={Response}");
+oldReportEvents.Error += (short DataErr, ref sbyte Response) => Console.WriteLine($"report Error (old-style): DataErr={DataErr} Response={Response}");
 report.Fire(typeof(_ReportEvents), "Open", new object[] { (sbyte)0 });
 report.Fire(typeof(_ReportEvents), "_OnLoad", new object[0]);
 report.Fire(typeof(_ReportEventsOld), "Error", new object[] { (short)2501, (sbyte)1 });

@@ -115,13 +115,13 @@ namespace Microsoft.Office.Interop.Access {
         void MouseUp(System.Int16 Button, System.Int16 Shift, int x, int y);
         
         [DispIdAttribute(-2147417583)]
-        void KeyDown(ref System.SByte KeyCode, System.Int16 Shift);
+        void KeyDown(ref System.Int16 KeyCode, System.Int16 Shift);
         
         [DispIdAttribute(-2147417582)]
-        void KeyPress(ref System.SByte KeyAscii);
+        void KeyPress(ref System.Int16 KeyAscii);
         
         [DispIdAttribute(-2147417581)]
-        void KeyUp(ref System.SByte KeyCode, System.Int16 Shift);
+        void KeyUp(ref System.Int16 KeyCode, System.Int16 Shift);
         
         [DispIdAttribute(65035)]
         void Timer();
@@ -268,9 +268,9 @@ namespace Microsoft.Office.Interop.Access {
     
     /// <summary>
     /// One delegate type per event in _ReportEvents, with matching parameter order and types.
-    /// Parameters declared ref in the interface are taken by value here.
+    /// Parameters declared ref in the interface are ref here too, so a handler's value goes back.
     /// </summary>
-    public delegate void _ReportEvents_OpenEventHandler(System.SByte Cancel);
+    public delegate void _ReportEvents_OpenEventHandler(ref System.SByte Cancel);
     
     public delegate void _ReportEvents_CloseEventHandler();
     
@@ -278,9 +278,9 @@ namespace Microsoft.Office.Interop.Access {
     
     public delegate void _ReportEvents_DeactivateEventHandler();
     
-    public delegate void _ReportEvents_ErrorEventHandler(System.Int16 DataErr, System.SByte Response);
+    public delegate void _ReportEvents_ErrorEventHandler(System.Int16 DataErr, ref System.SByte Response);
     
-    public delegate void _ReportEvents_NoDataEventHandler(System.SByte Cancel);
+    public delegate void _ReportEvents_NoDataEventHandler(ref System.SByte Cancel);
     
     public delegate void _ReportEvents_PageEventHandler();
     
@@ -290,7 +290,7 @@ namespace Microsoft.Office.Interop.Access {
     
     public delegate void _ReportEvents_ResizeEventHandler();
     
-    public delegate void _ReportEvents_UnloadEventHandler(System.SByte Cancel);
+    public delegate void _ReportEvents_UnloadEventHandler(ref System.SByte Cancel);
     
     public delegate void _ReportEvents_GotFocusEventHandler();
     
@@ -298,7 +298,7 @@ namespace Microsoft.Office.Interop.Access {
     
     public delegate void _ReportEvents_ClickEventHandler();
     
-    public delegate void _ReportEvents_DblClickEventHandler(System.SByte Cancel);
+    public delegate void _ReportEvents_DblClickEventHandler(ref System.SByte Cancel);
     
     public delegate void _ReportEvents_MouseDownEventHandler(System.Int16 Button, System.Int16 Shift, int x, int y);
     
@@ -306,17 +306,17 @@ namespace Microsoft.Office.Interop.Access {
     
     public delegate void _ReportEvents_MouseUpEventHandler(System.Int16 Button, System.Int16 Shift, int x, int y);
     
-    public delegate void _ReportEvents_KeyDownEventHandler(System.SByte KeyCode, System.Int16 Shift);
+    public delegate void _ReportEvents_KeyDownEventHandler(ref System.Int16 KeyCode, System.Int16 Shift);
     
-    public delegate void _ReportEvents_KeyPressEventHandler(System.SByte KeyAscii);
+    public delegate void _ReportEvents_KeyPressEventHandler(ref System.Int16 KeyAscii);
     
-    public delegate void _ReportEvents_KeyUpEventHandler(System.SByte KeyCode, System.Int16 Shift);
+    public delegate void _ReportEvents_KeyUpEventHandler(ref System.Int16 KeyCode, System.Int16 Shift);
     
     public delegate void _ReportEvents_TimerEventHandler();
     
-    public delegate void _ReportEvents_FilterEventHandler(System.SByte Cancel, int FilterType);
+    public delegate void _ReportEvents_FilterEventHandler(ref System.SByte Cancel, ref int FilterType);
     
-    public delegate void _ReportEvents_ApplyFilterEventHandler(System.SByte Cancel, int ApplyType);
+    public delegate void _ReportEvents_ApplyFilterEventHandler(ref System.SByte Cancel, ref int ApplyType);
     
     public delegate void _ReportEvents_MouseWheelEventHandler(System.Int16 Page, System.Int16 Count);
 }

@@ -70,7 +70,7 @@ namespace Microsoft.Office.Interop.Access {
         
         public void Open(ref System.SByte Cancel) {
             if ((m_OpenDelegate != null)) {
-                m_OpenDelegate(Cancel);
+                m_OpenDelegate(ref Cancel);
             }
         }
         
@@ -94,13 +94,13 @@ namespace Microsoft.Office.Interop.Access {
         
         public void Error(System.Int16 DataErr, ref System.SByte Response) {
             if ((m_ErrorDelegate != null)) {
-                m_ErrorDelegate(DataErr, Response);
+                m_ErrorDelegate(DataErr, ref Response);
             }
         }
         
         public void NoData(ref System.SByte Cancel) {
             if ((m_NoDataDelegate != null)) {
-                m_NoDataDelegate(Cancel);
+                m_NoDataDelegate(ref Cancel);
             }
         }
         
@@ -130,7 +130,7 @@ namespace Microsoft.Office.Interop.Access {
         
         public void Unload(ref System.SByte Cancel) {
             if ((m_UnloadDelegate != null)) {
-                m_UnloadDelegate(Cancel);
+                m_UnloadDelegate(ref Cancel);
             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Office.Interop.Access {
         
         public void DblClick(ref System.SByte Cancel) {
             if ((m_DblClickDelegate != null)) {
-                m_DblClickDelegate(Cancel);
+                m_DblClickDelegate(ref Cancel);
             }
         }
         
@@ -176,21 +176,21 @@ namespace Microsoft.Office.Interop.Access {
             }
         }
         
-        public void KeyDown(ref System.SByte KeyCode, System.Int16 Shift) {
+        public void KeyDown(ref System.Int16 KeyCode, System.Int16 Shift) {
             if ((m_KeyDownDelegate != null)) {
-                m_KeyDownDelegate(KeyCode, Shift);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
         
-        public void KeyPress(ref System.SByte KeyAscii) {
+        public void KeyPress(ref System.Int16 KeyAscii) {
             if ((m_KeyPressDelegate != null)) {
-                m_KeyPressDelegate(KeyAscii);
+                m_KeyPressDelegate(ref KeyAscii);
             }
         }
         
-        public void KeyUp(ref System.SByte KeyCode, System.Int16 Shift) {
+        public void KeyUp(ref System.Int16 KeyCode, System.Int16 Shift) {
             if ((m_KeyUpDelegate != null)) {
-                m_KeyUpDelegate(KeyCode, Shift);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
         
@@ -202,13 +202,13 @@ namespace Microsoft.Office.Interop.Access {
         
         public void Filter(ref System.SByte Cancel, ref int FilterType) {
             if ((m_FilterDelegate != null)) {
-                m_FilterDelegate(Cancel, FilterType);
+                m_FilterDelegate(ref Cancel, ref FilterType);
             }
         }
         
         public void ApplyFilter(ref System.SByte Cancel, ref int ApplyType) {
             if ((m_ApplyFilterDelegate != null)) {
-                m_ApplyFilterDelegate(Cancel, ApplyType);
+                m_ApplyFilterDelegate(ref Cancel, ref ApplyType);
             }
         }
         
@@ -478,7 +478,7 @@ namespace Microsoft.Office.Interop.Access {
         }
         
         /// <summary>
-        /// Subscribes one Error handler. The handler's delegate type takes Response by value.
+        /// Subscribes one Error handler. The handler's delegate type takes Response by ref.
         /// </summary>
         public void add_Error(_ReportEvents_ErrorEventHandler eventSink) {
             lock (this) {
@@ -937,7 +937,7 @@ namespace Microsoft.Office.Interop.Access {
         }
         
         /// <summary>
-        /// Subscribes one DblClick handler. The handler's delegate type takes Cancel by value.
+        /// Subscribes one DblClick handler. The handler's delegate type takes Cancel by ref.
         /// </summary>
         public void add_DblClick(_ReportEvents_DblClickEventHandler eventSink) {
             lock (this) {
@@ -1119,7 +1119,7 @@ namespace Microsoft.Office.Interop.Access {
         }
         
         /// <summary>
-        /// Subscribes one KeyDown handler. The handler's delegate type takes KeyCode by value.
+        /// Subscribes one KeyDown handler. The handler's delegate type takes KeyCode by ref.
         /// </summary>
         public void add_KeyDown(_ReportEvents_KeyDownEventHandler eventSink) {
             lock (this) {
@@ -1304,7 +1304,7 @@ namespace Microsoft.Office.Interop.Access {
         
         /// <summary>
         /// Subscribes one Filter handler. The handler's delegate type takes Cancel and FilterType
-        /// by value.
+        /// by ref.
         /// </summary>
         public void add_Filter(_ReportEvents_FilterEventHandler eventSink) {
             lock (this) {

@@ -33,9 +33,9 @@ namespace Microsoft.Office.Interop.Access {
 
 	/// <summary>
 	/// One delegate type per event in _ReportEventsOld. As with _ReportEvents, parameters passed
-	/// by ref are taken by value.
+	/// by ref are ref here too.
 	/// </summary>
-	public delegate void _ReportEventsOld_OpenEventHandler(System.SByte Cancel);
+	public delegate void _ReportEventsOld_OpenEventHandler(ref System.SByte Cancel);
 
 	public delegate void _ReportEventsOld_CloseEventHandler();
 
@@ -43,9 +43,9 @@ namespace Microsoft.Office.Interop.Access {
 
 	public delegate void _ReportEventsOld_DeactivateEventHandler();
 
-	public delegate void _ReportEventsOld_ErrorEventHandler(System.Int16 DataErr, System.SByte Response);
+	public delegate void _ReportEventsOld_ErrorEventHandler(System.Int16 DataErr, ref System.SByte Response);
 
-	public delegate void _ReportEventsOld_NoDataEventHandler(System.SByte Cancel);
+	public delegate void _ReportEventsOld_NoDataEventHandler(ref System.SByte Cancel);
 
 	public delegate void _ReportEventsOld_PageEventHandler();
 
@@ -96,7 +96,7 @@ namespace Microsoft.Office.Interop.Access {
 
 		public void Open(ref System.SByte Cancel)
 		{
-			if (m_OpenDelegate != null) m_OpenDelegate(Cancel);
+			if (m_OpenDelegate != null) m_OpenDelegate(ref Cancel);
 		}
 
 		public void Close()
@@ -116,12 +116,12 @@ namespace Microsoft.Office.Interop.Access {
 
 		public void Error(System.Int16 DataErr, ref System.SByte Response)
 		{
-			if (m_ErrorDelegate != null) m_ErrorDelegate(DataErr, Response);
+			if (m_ErrorDelegate != null) m_ErrorDelegate(DataErr, ref Response);
 		}
 
 		public void NoData(ref System.SByte Cancel)
 		{
-			if (m_NoDataDelegate != null) m_NoDataDelegate(Cancel);
+			if (m_NoDataDelegate != null) m_NoDataDelegate(ref Cancel);
 		}
 
 		public void Page()

@@ -6,17 +6,19 @@ using Xunit;
 public class OldReportEventsTests
 {
     [Fact]
-    public void ErrorHandlersReceiveDataErrAndResponse()
+    public void ErrorHandlersReceiveDataErrAndSendResponseBack()
     {
         var source = new EventSource(typeof(_ReportEventsOld));
         var report = Host.Provider<_ReportEventsOld_Event>(source);
         var first = new List<string>();
         var second = new List<string>();
-        _ReportEventsOld_ErrorEventHandler firstHandler = (DataErr, Response) => first.Add(DataErr + "/" + Response);
+        _ReportEventsOld_ErrorEventHandler firstHandler = (short DataErr, ref sbyte Response) => first.Add(DataErr + "/" + Response);
         report.Error += firstHandler;
-        report.Error += (DataErr, Response) => second.Add(DataErr + "/" + Response);
+        report.Error += (short DataErr, ref sbyte Response) => { second.Add(DataErr + "/" + Response); Response = 0; };
 
-        source.Fire(typeof(_ReportEventsOld), "Error", new object[] { (short)2501, (sbyte)1 });
+        var error = new object[] { (short)2501, (sbyte)1 };
+        source.Fire(typeof(_ReportEventsOld), "Error", error);
+        Assert.Equal((sbyte)0, error[1]);
         report.Error -= firstHandler;
         source.Fire(typeof(_ReportEventsOld), "Error", new object[] { (short)3022, (sbyte)0 });
 

@@ -7,23 +7,33 @@ using Xunit;
 public class ReportEventsTests
 {
     [Fact]
-    public void OpenHandlersReceiveCancelAndLoadRunsOnOnLoad()
+    public void OpenAndKeyDownHandlersSendValuesBackAndLoadRunsOnOnLoad()
     {
         var source = new EventSource(typeof(_ReportEvents));
         var report = Host.Provider<_Report_Event>(source);
         var first = new List<sbyte>();
         var second = new List<sbyte>();
-        _ReportEvents_OpenEventHandler firstHandler = Cancel => first.Add(Cancel);
+        _ReportEvents_OpenEventHandler firstHandler = (ref sbyte Cancel) => first.Add(Cancel);
         report.Open += firstHandler;
-        report.Open += Cancel => second.Add(Cancel);
+        report.Open += (ref sbyte Cancel) => { second.Add(Cancel); Cancel = -1; };
 
-        source.Fire(typeof(_ReportEvents), "Open", new object[] { (sbyte)-1 });
+        var open = new object[] { (sbyte)0 };
+        source.Fire(typeof(_ReportEvents), "Open", open);
+        Assert.Equal((sbyte)-1, open[0]);
         report.Open -= firstHandler;
         Assert.Equal(1, source.Connections(typeof(_ReportEvents)));
         source.Fire(typeof(_ReportEvents), "Open", new object[] { (sbyte)1 });
 
-        Assert.Equal(new sbyte[] { -1 }, first);
-        Assert.Equal(new sbyte[] { -1, 1 }, second);
+        Assert.Equal(new sbyte[] { 0 }, first);
+        Assert.Equal(new sbyte[] { 0, 1 }, second);
+
+        // Key codes above 127 reach the handler, and its change goes back.
+        short seenKey = 0;
+        report.KeyDown += (ref short KeyCode, short Shift) => { seenKey = KeyCode; KeyCode = 0; };
+        var keyDown = new object[] { (short)186, (short)0 };
+        source.Fire(typeof(_ReportEvents), "KeyDown", keyDown);
+        Assert.Equal((short)186, seenKey);
+        Assert.Equal((short)0, keyDown[0]);
 
         bool loaded = false;
         report.Load += () => loaded = true;
