@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Access {
       // Looking this up runs a call on the container each time Init runs. That is why it waits
       // until someone subscribes, and is not done in the constructor.
       m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      m_ConnectionPoint = ((IConnectionPoint) (tempConnectionPoint));
+      m_ConnectionPoint = tempConnectionPoint;
       // A fresh list is built on every Init because the last remove sets the old one to null.
       m_aEventSinkHelpers = new ArrayList();
     }

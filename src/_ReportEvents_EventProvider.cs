@@ -251,7 +251,7 @@ namespace Microsoft.Office.Interop.Access {
             // error through its HRESULT. The interop signature turns that into an exception, so
             // Init aborts before the list is created.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Created only after the connection point is found. This means a failed lookup leaves
             // both fields in their previous state.
             m_aEventSinkHelpers = new ArrayList();
