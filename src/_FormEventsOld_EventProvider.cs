@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Access
             // FindConnectionPoint. It selects which outgoing interface's connection point the form
             // returns.
             Guid GUID = new Guid(new byte[] { 
-                0xfb, 220, 0x1f, 0x33, 0x31, 0xcf, 0xcd, 0x11, 0x87, 1, 0, 170, 0, 0x3f, 15, 7
+                0xfb, 0xdc, 0x1f, 0x33, 0x31, 0xcf, 0xcd, 0x11, 0x87, 0x01, 0x00, 0xaa, 0x00, 0x3f, 0x0f, 0x07
              });
             // A failing HRESULT from FindConnectionPoint reaches managed code as an exception. The
             // two assignments below are then skipped, m_ConnectionPoint stays null, and the next
